@@ -73,7 +73,9 @@ namespace MC602C_Link
             int x1, x2, y1, y2;
             int gw = pictureBoxGraph.Width;
             int gh = pictureBoxGraph.Height;
+            Image old = pictureBoxGraph.Image;
             pictureBoxGraph.Image = new Bitmap(gw, gh);
+            if (old != null) old.Dispose();
             Graphics g = Graphics.FromImage(pictureBoxGraph.Image);
             //--- 水平補助線 ---
             for (int hl = 0; hl < 11; hl++) {
@@ -82,7 +84,7 @@ namespace MC602C_Link
                 x2 = checkBoxSL1.Checked ? gw : 5;
                 y1 = gh*(10-hl) / 10; 
                 y2 = y1;
-                g.DrawLine(new Pen(Color.Gray, 1), x1,y1, x2,y2);
+                using (Pen p = new Pen(Color.Gray, 1)) g.DrawLine(p, x1,y1, x2,y2);
             }
             for (int hl = 0; hl < 10; hl++) {
                 x1 = checkBoxSL2.Checked ? 0 : (gw - 10); 
@@ -92,7 +94,7 @@ namespace MC602C_Link
                 // gh*20/480. With gh=480, the lines fall at y=480, 430, … 30.
                 y1 = gh*500/480 * (10-hl) / 10 - gh*20/480; 
                 y2 = y1;
-                g.DrawLine(new Pen(Color.Gray, 1), x1,y1, x2,y2);
+                using (Pen p = new Pen(Color.Gray, 1)) g.DrawLine(p, x1,y1, x2,y2);
             }
             //--- 垂直補助線 ---
             for (int vl = 0; vl < 19; vl++) {
@@ -100,13 +102,13 @@ namespace MC602C_Link
                 x2 = x1;
                 y1 = 0; 
                 y2 = gh;
-                g.DrawLine(new Pen(Color.Gray, 1), x1,y1, x2,y2);
+                using (Pen p = new Pen(Color.Gray, 1)) g.DrawLine(p, x1,y1, x2,y2);
             }
             //--- 電圧・電流 線 ---
             int n, n0;
             for (n = 0; n < 512; n++) {
-                // Each segment runs from the previous sample to this one. Samples 0 and 1 both
-                // start from sample 0.
+                // Each segment runs from the previous sample to this one, or from this one when the
+                // previous second has no sample. Samples 0 and 1 both start from sample 0.
                 n0 = (n <= 1) ? 0 : n-1; 
                 // The x axis spans 540 seconds, so the 512 samples fill only the left 512/540 of
                 // the width. With gw=540, each second is one pixel.
@@ -115,14 +117,14 @@ namespace MC602C_Link
                 // A value of -1 marks a second with no sample, and nothing is drawn for it.
                 if (FormMain.logVolt[n] != -1) {
                     // Voltage runs 0 to 10 V from bottom to top. With gh=200, 7.5 V gives y=50.
-                    y1 = (int)(gh * (100 - (logV[n0] * 10)) / 100); 
+                    y1 = (int)(gh * (100 - (logV[logV[n0] == -1 ? n : n0] * 10)) / 100); 
                     y2 = (int)(gh * (100 - (logV[n ] * 10)) / 100);
-                    g.DrawLine(new Pen(labelVolLine.BackColor, 2), x1,y1, x2,y2);
+                    using (Pen p = new Pen(labelVolLine.BackColor, 2)) g.DrawLine(p, x1,y1, x2,y2);
                 }
                 if (FormMain.logCur[n] != -1) {
-                    y1 = gh * (480 - logA[n0]) / 480; 
+                    y1 = gh * (480 - logA[logA[n0] == -1 ? n : n0]) / 480; 
                     y2 = gh * (480 - logA[n ]) / 480;
-                    g.DrawLine(new Pen(labelCurLine.BackColor, 2), x1,y1, x2,y2);
+                    using (Pen p = new Pen(labelCurLine.BackColor, 2)) g.DrawLine(p, x1,y1, x2,y2);
                 }
             }
             g.Dispose();
@@ -158,7 +160,7 @@ namespace MC602C_Link
             textBoxLog.Location = new Point(x0, y0);
             //--- ログ出力 ---
             int i = e.X * 540 / pictureBoxGraph.Width;
-            if (i < 512) {
+            if (i >= 0 && i < 512) {
                 string txtW, txtA;
                 if (logV[i] == -1) txtW = "-"; 
                 else               txtW = string.Format("{0:0.0}", logV[i]);

@@ -123,6 +123,9 @@ public class FormLogTests : IDisposable
         Raise(pb, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, xOf(512), 20, 0));
         Assert.False(box.Visible);
         Raise(pb, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, xOf(10), 20, 0));
+        Raise(pb, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, -pb.Width, 20, 0));  // dragged past the left edge
+        Assert.False(box.Visible);
+        Raise(pb, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, xOf(10), 20, 0));
         Raise(pb, "OnMouseLeave", EventArgs.Empty);
         Assert.False(box.Visible);
     }
