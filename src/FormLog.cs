@@ -161,12 +161,12 @@ namespace MC602C_Link
             //--- ログ出力 ---
             int i = e.X * 540 / pictureBoxGraph.Width;
             if (i >= 0 && i < 512) {
-                string txtW, txtA;
-                if (logV[i] == -1) txtW = "-"; 
-                else               txtW = string.Format("{0:0.0}", logV[i]);
+                string txtV, txtA;
+                if (logV[i] == -1) txtV = "-"; 
+                else               txtV = string.Format("{0:0.0}", logV[i]);
                 if (logA[i] == -1) txtA = "-"; 
                 else               txtA = string.Format("{0:0}", logA[i]);
-                textBoxLog.Text = (i+1) + "s\r\n" + txtW + "V\r\n" + txtA + "A";
+                textBoxLog.Text = (i+1) + "s\r\n" + txtV + "V\r\n" + txtA + "A";
                 textBoxLog.BringToFront();
                 textBoxLog.Visible = true;
             } else
