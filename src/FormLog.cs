@@ -115,13 +115,13 @@ namespace MC602C_Link
                 x1 = gw * n / 540; 
                 x2 = gw * (n+1) / 540;
                 // A value of -1 marks a second with no sample, and nothing is drawn for it.
-                if (FormMain.logVolt[n] != -1) {
+                if (logV[n] != -1) {
                     // Voltage runs 0 to 10 V from bottom to top. With gh=200, 7.5 V gives y=50.
                     y1 = (int)(gh * (100 - (logV[logV[n0] == -1 ? n : n0] * 10)) / 100); 
                     y2 = (int)(gh * (100 - (logV[n ] * 10)) / 100);
                     using (Pen p = new Pen(labelVolLine.BackColor, 2)) g.DrawLine(p, x1,y1, x2,y2);
                 }
-                if (FormMain.logCur[n] != -1) {
+                if (logA[n] != -1) {
                     y1 = gh * (480 - logA[logA[n0] == -1 ? n : n0]) / 480; 
                     y2 = gh * (480 - logA[n ]) / 480;
                     using (Pen p = new Pen(labelCurLine.BackColor, 2)) g.DrawLine(p, x1,y1, x2,y2);
